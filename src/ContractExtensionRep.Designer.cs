@@ -638,6 +638,7 @@ namespace GalteMex
             this.dsContractExtension});
             this.DataMember = "elevcontractextension";
             this.DataSource = this.dsContractExtension;
+            this.FilterString = "[elevcontractextension_Id] = ?ContractExtension_id";
             this.Dpi = 254F;
             this.Font = new DXFont("Arial", 9.75F);
             this.Margins = new DXMargins(133F, 144F, 122.7667F, 133.35F);

@@ -1,0 +1,12 @@
+using DevExpress.XtraReports.UI;
+
+namespace GalteMex
+{
+    public partial class ContractExtensionValue : XtraReport
+    {
+        public ContractExtensionValue()
+        {
+            InitializeComponent();
+        }
+    }
+}
