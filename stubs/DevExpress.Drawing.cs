@@ -5,33 +5,9 @@ namespace DevExpress.Drawing
 {
     public enum DXFontStyle { Regular, Bold }
 
-    public class DXFont
-    {
-        public DXFont(string name, float size, DXFontStyle style = DXFontStyle.Regular)
-        {
-            Name = name;
-            Size = size;
-            Style = style;
-        }
-        public string Name { get; }
-        public float Size { get; }
-        public DXFontStyle Style { get; }
-    }
+    public record DXFont(string Name, float Size, DXFontStyle Style = DXFontStyle.Regular);
 
-    public class DXMargins
-    {
-        public DXMargins(float left, float right, float top, float bottom)
-        {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-        }
-        public float Left { get; }
-        public float Right { get; }
-        public float Top { get; }
-        public float Bottom { get; }
-    }
+    public record DXMargins(float Left, float Right, float Top, float Bottom);
 }
 
 namespace DevExpress.Drawing.Printing
@@ -41,16 +17,7 @@ namespace DevExpress.Drawing.Printing
 
 namespace DevExpress.Utils
 {
-    public struct PointFloat
-    {
-        public PointFloat(float x, float y)
-        {
-            X = x;
-            Y = y;
-        }
-        public float X { get; }
-        public float Y { get; }
-    }
+    public readonly record struct PointFloat(float X, float Y);
 }
 
 namespace DevExpress.XtraPrinting
@@ -60,20 +27,5 @@ namespace DevExpress.XtraPrinting
     [Flags]
     public enum BorderSide { None = 0 }
 
-    public class PaddingInfo
-    {
-        public PaddingInfo(int left, int right, int top, int bottom, float dpi)
-        {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-            Dpi = dpi;
-        }
-        public int Left { get; }
-        public int Right { get; }
-        public int Top { get; }
-        public int Bottom { get; }
-        public float Dpi { get; }
-    }
+    public record PaddingInfo(int Left, int Right, int Top, int Bottom, float Dpi);
 }

@@ -49,31 +49,9 @@ namespace DevExpress.XtraReports.UI
         public bool UseBorders { get; set; } = true;
     }
 
-    public class ExpressionBinding
-    {
-        public ExpressionBinding(string eventName, string propertyName, string expression)
-        {
-            EventName = eventName;
-            PropertyName = propertyName;
-            Expression = expression;
-        }
-        public string EventName { get; }
-        public string PropertyName { get; }
-        public string Expression { get; }
-    }
+    public record ExpressionBinding(string EventName, string PropertyName, string Expression);
 
-    public class ParameterBinding
-    {
-        public ParameterBinding(string parameterName, object? dataSource, string dataMember)
-        {
-            ParameterName = parameterName;
-            DataSource = dataSource;
-            DataMember = dataMember;
-        }
-        public string ParameterName { get; }
-        public object? DataSource { get; }
-        public string DataMember { get; }
-    }
+    public record ParameterBinding(string ParameterName, object? DataSource, string DataMember);
 
     public class XRControl : Component
     {

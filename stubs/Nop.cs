@@ -38,14 +38,12 @@ namespace Nop.Services.Helpers
 
     public class DateTimeHelper : IDateTimeHelper
     {
-        private readonly string _defaultStoreTimeZoneId;
-
         public DateTimeHelper(string defaultStoreTimeZoneId)
         {
-            _defaultStoreTimeZoneId = defaultStoreTimeZoneId;
+            DefaultStoreTimeZone = TimeZoneInfo.FindSystemTimeZoneById(defaultStoreTimeZoneId);
         }
 
-        public TimeZoneInfo DefaultStoreTimeZone => TimeZoneInfo.FindSystemTimeZoneById(_defaultStoreTimeZoneId);
+        public TimeZoneInfo DefaultStoreTimeZone { get; }
 
         public DateTime ConvertToUserTime(DateTime dt, TimeZoneInfo sourceTimeZone, TimeZoneInfo destinationTimeZone) =>
             TimeZoneInfo.ConvertTime(dt, sourceTimeZone, destinationTimeZone);
