@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
+using Nop.Core.Domain.Customers;
 using Nop.Core.Infrastructure;
 using Nop.Services.Customers;
 using Nop.Services.Helpers;
@@ -24,7 +25,7 @@ namespace GalteMex
         }
         private void CellDate_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRTableCell? cell = (sender as XRTableCell);
+            XRTableCell? cell = sender as XRTableCell;
             string result = cell.Text.StripControlCharactersFromDateString();
             // Text that is empty after stripping leaves the cell as bound, so a missing date
             // prints nothing.
@@ -32,7 +33,7 @@ namespace GalteMex
             {
                 return;
             }
-            IDateTimeHelper? dateTimeHelper = EngineContext.Current.Resolve<IDateTimeHelper>();
+            IDateTimeHelper dateTimeHelper = EngineContext.Current.Resolve<IDateTimeHelper>();
             // Parses with the current culture and throws FormatException on unreadable text.
             DateTime parseResult = Convert.ToDateTime(result);
             // The value is read as server-local time, shifted to the store's default zone, and
@@ -41,14 +42,14 @@ namespace GalteMex
         }
         private void CellCustomerEmail_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRTableCell? cell = (sender as XRTableCell);
+            XRTableCell? cell = sender as XRTableCell;
             if (!string.IsNullOrEmpty(cell.Text))
             {
-                ICustomerService? customerService = EngineContext.Current.Resolve<ICustomerService>();
+                ICustomerService customerService = EngineContext.Current.Resolve<ICustomerService>();
                 // BeforePrint is synchronous, so the async lookups block on Result.
-                Task<Nop.Core.Domain.Customers.Customer?>? customer = customerService.GetCustomerByEmailAsync(cell.Text);
+                Task<Customer?> customer = customerService.GetCustomerByEmailAsync(cell.Text);
                 // With no matching customer, the email itself stays printed.
-                if (customer?.Result != null)
+                if (customer.Result != null)
                 {
                     cell.Text = customerService.GetCustomerFullNameAsync(customer.Result).Result;
                 }
@@ -56,24 +57,24 @@ namespace GalteMex
         }
         private void CellContractDate_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRTableCell? cell = (sender as XRTableCell);
+            XRTableCell? cell = sender as XRTableCell;
             string result = cell.Text.StripControlCharactersFromDateString();
             if (string.IsNullOrEmpty(result))
             {
                 return;
             }
-            IDateTimeHelper? dateTimeHelper = EngineContext.Current.Resolve<IDateTimeHelper>();
+            IDateTimeHelper dateTimeHelper = EngineContext.Current.Resolve<IDateTimeHelper>();
             DateTime parseResult = Convert.ToDateTime(result);
             cell.Text = dateTimeHelper.ConvertToUserTime(parseResult, TimeZoneInfo.Local, dateTimeHelper.DefaultStoreTimeZone).ToShortDateString();
         }
         private void CellCustomerEmail2_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRTableCell? cell = (sender as XRTableCell);
+            XRTableCell? cell = sender as XRTableCell;
             if (!string.IsNullOrEmpty(cell.Text))
             {
-                ICustomerService? customerService = EngineContext.Current.Resolve<ICustomerService>();
-                Task<Nop.Core.Domain.Customers.Customer?>? customer = customerService.GetCustomerByEmailAsync(cell.Text);
-                if (customer?.Result != null)
+                ICustomerService customerService = EngineContext.Current.Resolve<ICustomerService>();
+                Task<Customer?> customer = customerService.GetCustomerByEmailAsync(cell.Text);
+                if (customer.Result != null)
                 {
                     cell.Text = customerService.GetCustomerFullNameAsync(customer.Result).Result;
                     cellCustomerEmail.Text = cell.Text;
